@@ -7,7 +7,7 @@ namespace TransferLibrary.Tests
     public class TransferLibraryTests
     {
         /// <summary>
-        /// Calls a private instance method by name, as the library keeps primDuzenle and peg private.
+        /// Calls a private instance method by name, as the library keeps primDuzenle and propertyExists private.
         /// </summary>
         static object Ozel(object nesne, string ad, params object[] degerler)
         {
@@ -19,9 +19,9 @@ namespace TransferLibrary.Tests
             return (decimal)Ozel(new tOrient(), "primDuzenle", deger);
         }
 
-        static bool Peg(JToken token, string ad)
+        static bool PropertyExists(JToken token, string ad)
         {
-            return (bool)Ozel(new tQuick(), "peg", token, ad);
+            return (bool)Ozel(new tQuick(), "propertyExists", token, ad);
         }
 
         [Fact]
@@ -50,15 +50,15 @@ namespace TransferLibrary.Tests
         }
 
         [Fact]
-        public void Peg_TellsWhetherThePropertyIsThere()
+        public void PropertyExists_TellsWhetherThePropertyIsThere()
         {
             var token = JObject.Parse("{\"PoliceNo\": 5, \"Aciklama\": null}");
 
-            Assert.True(Peg(token, "PoliceNo"));
-            Assert.True(Peg(token, "Aciklama"));
-            Assert.False(Peg(token, "BrutPrim"));
-            Assert.False(Peg(null, "PoliceNo"));
-            Assert.False(Peg(token, null));
+            Assert.True(PropertyExists(token, "PoliceNo"));
+            Assert.True(PropertyExists(token, "Aciklama"));
+            Assert.False(PropertyExists(token, "BrutPrim"));
+            Assert.False(PropertyExists(null, "PoliceNo"));
+            Assert.False(PropertyExists(token, null));
         }
     }
 }
